@@ -11,7 +11,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// these methods, so the attributes are the only thing holding them in a stripped build.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Every stub in this class follows one pattern. It declares typed operands, uses the

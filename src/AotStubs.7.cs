@@ -11,8 +11,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// The attribute on each method keeps that stub. Without both, the linker can delete stubs that
 	/// nothing else calls.
 	/// </summary>
-	[UnityEngine.Scripting.Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Stub for the truth test on HorizontalLayoutGroup, as in "if (obj)". The operator is
