@@ -13,9 +13,14 @@ namespace Unity.VisualScripting
             this.method = method;
         }
 
-        public object Invoke(object target, params object[] args)
+        public object Invoke(object target, TParam0 arg0)
         {
-            return method?.Invoke(null, args);
+            return method?.Invoke(null, new object[] { arg0 });
+        }
+
+        public object Invoke(object target)
+        {
+            return method?.Invoke(null, null);
         }
     }
 
@@ -28,9 +33,14 @@ namespace Unity.VisualScripting
             this.method = method;
         }
 
-        public object Invoke(object target, params object[] args)
+        public object Invoke(object target, TParam0 arg0, TParam1 arg1)
         {
-            return method?.Invoke(null, args);
+            return method?.Invoke(null, new object[] { arg0, arg1 });
+        }
+
+        public object Invoke(object target)
+        {
+            return method?.Invoke(null, null);
         }
     }
 }

@@ -14,7 +14,7 @@ public class AotStubsTests
         .Select(field => (OpCode)field.GetValue(null))
         .ToDictionary(code => code.Value);
 
-    // The methods that a stub's body calls or constructs, read from its IL as an
+    // The methods that a stub's body calls, calls virtually or constructs, read from its IL as an
     // ahead-of-time compiler would see them.
     static IEnumerable<(OpCode Code, MethodBase Method)> CallsIn(MethodInfo stub)
     {
@@ -23,7 +23,7 @@ public class AotStubsTests
         {
             var code = OpCodesByValue[il[i] == 0xFE ? (short)(0xFE00 | il[i + 1]) : il[i]];
             i += code.Size;
-            if (code == OpCodes.Call || code == OpCodes.Newobj)
+            if (code == OpCodes.Call || code == OpCodes.Callvirt || code == OpCodes.Newobj)
                 yield return (code, stub.Module.ResolveMethod(BitConverter.ToInt32(il, i)));
             i += code.OperandType switch
             {
@@ -57,12 +57,17 @@ public class AotStubsTests
             foreach (var (_, method) in operators)
             {
                 Assert.Equal(kind, method.Name);
-                var expected = method.GetParameters().Select(parameter => parameter.ParameterType).Append(typeof(bool));
+                var operands = method.GetParameters().Select(parameter => parameter.ParameterType).ToArray();
+                var expected = operands.Append(typeof(bool));
                 foreach (var (_, constructor) in invokers)
                 {
                     Assert.Equal("Unity.VisualScripting", constructor.DeclaringType.Namespace);
                     Assert.Equal(expected, constructor.DeclaringType.GetGenericArguments());
                 }
+                // Both Invoke overloads: the one with the typed operands, then the target alone.
+                var invokes = calls.Where(call => call.Method.Name == "Invoke")
+                    .Select(call => call.Method.GetParameters().Select(parameter => parameter.ParameterType).ToArray());
+                Assert.Equal(new[] { operands.Prepend(typeof(object)).ToArray(), new[] { typeof(object) } }, invokes);
             }
             stub.Invoke(null, null);
         }
